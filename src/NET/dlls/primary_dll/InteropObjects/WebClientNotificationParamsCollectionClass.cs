@@ -1,0 +1,59 @@
+namespace SAPbobsCOM
+{
+	using System;
+	using ClassInterfaceAttribute = System.Runtime.InteropServices.ClassInterfaceAttribute;
+	using ClassInterfaceType = System.Runtime.InteropServices.ClassInterfaceType;
+	using ComImport = System.Runtime.InteropServices.ComImportAttribute;
+	using CoClassAttribute = System.Runtime.InteropServices.CoClassAttribute;
+	using DebuggerStepThroughAttribute = System.Diagnostics.DebuggerStepThroughAttribute;
+	using DefaultMember = System.Reflection.DefaultMemberAttribute;
+	using DispIdAttribute = System.Runtime.InteropServices.DispIdAttribute;
+	using Guid = System.Runtime.InteropServices.GuidAttribute;
+	using IEnumerable = System.Collections.IEnumerable;
+	using IEnumerator = System.Collections.IEnumerator;
+	using InAttribute = System.Runtime.InteropServices.InAttribute;
+	using LCIDConversionAttribute = System.Runtime.InteropServices.LCIDConversionAttribute;
+	using MarshalAs = System.Runtime.InteropServices.MarshalAsAttribute;
+	using MethodImplAttribute = System.Runtime.CompilerServices.MethodImplAttribute;
+	using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
+	using SuppressUnmanagedCodeSecurity = System.Security.SuppressUnmanagedCodeSecurityAttribute;
+	using TypeLibFuncAttribute = System.Runtime.InteropServices.TypeLibFuncAttribute;
+	using TypeLibTypeAttribute = System.Runtime.InteropServices.TypeLibTypeAttribute;
+	using TypeLibTypeFlags = System.Runtime.InteropServices.TypeLibTypeFlags;
+	using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;
+	#pragma warning disable
+
+	[Guid("112DAE8E-D4CC-46D1-90EE-5E34A4DF73A8"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
+	public class WebClientNotificationParamsCollectionClass : IWebClientNotificationParamsCollection, WebClientNotificationParamsCollection, IEnumerable
+	{
+		// Methods
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc((short) 1), DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		public virtual extern IEnumerator GetEnumerator();
+
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(0)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern WebClientNotificationParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern WebClientNotificationParams Add();
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern string ToXMLString();
+
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetXMLSchema();
+	}
+}
