@@ -93,6 +93,144 @@ namespace SAPbobsCOM
     }
 
     /// <summary>
+    ///IdentificationCodes object
+    /// </summary>
+    [Guid("CC261B43-4883-4709-8D40-BEE1DFDE0141")]
+    [ComImport()]
+    public interface IdentificationCodes : IIdentificationCodes
+    {
+    }
+
+    /// <summary>
+    ///IdentificationCodeServiceDataInterfaces enumeration
+    /// </summary>
+    [Guid("A4AD532D-F8AC-4916-8832-8E6DEEAB601B")]
+    public enum IdentificationCodeServiceDataInterfaces
+    {
+        icsIdentificationCodes = 0,
+        icsIdentificationCode = 1,
+        icsIdentificationCodeParams = 2
+    }
+
+    /// <summary>
+    ///IIdentificationCode object
+    /// </summary>
+    [Guid("A510889A-79A4-43DF-8874-E9316270C887")]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IIdentificationCode
+    {
+        /// <summary>
+        ///Save to XML File
+        ///The full path and file name
+        /// </summary>
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)]
+                                string bstrFileName);
+
+        /// <summary>
+        ///Convert to XML String
+        ///The XML string
+        /// </summary>
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        /// <summary>
+        ///GetXMLSchema
+        ///The XML string
+        /// </summary>
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        /// <summary>
+        ///Load from XML File
+        ///The full path and file name
+        /// </summary>
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)]
+                                  string bstrFileName);
+
+        /// <summary>
+        ///FromXMLString
+        ///The XML string
+        /// </summary>
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]
+                                    string bstrXML);
+
+    }
+
+    /// <summary>
+    ///IdentificationCode object
+    /// </summary>
+    [Guid("A510889A-79A4-43DF-8874-E9316270C887")]
+    [ComImport()]
+    public interface IdentificationCode : IIdentificationCode
+    {
+    }
+
+    /// <summary>
+    ///IIdentificationCodeParams object
+    /// </summary>
+    [Guid("AFD5796F-A110-41E6-90A6-2F1D183E47FF")]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IIdentificationCodeParams
+    {
+        /// <summary>
+        ///Save to XML File
+        ///The full path and file name
+        /// </summary>
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)]
+                                string bstrFileName);
+
+        /// <summary>
+        ///Convert to XML String
+        ///The XML string
+        /// </summary>
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        /// <summary>
+        ///GetXMLSchema
+        ///The XML string
+        /// </summary>
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        /// <summary>
+        ///Load from XML File
+        ///The full path and file name
+        /// </summary>
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)]
+                                  string bstrFileName);
+
+        /// <summary>
+        ///FromXMLString
+        ///The XML string
+        /// </summary>
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]
+                                    string bstrXML);
+
+    }
+
+    /// <summary>
+    ///IdentificationCodeParams object
+    /// </summary>
+    [Guid("AFD5796F-A110-41E6-90A6-2F1D183E47FF")]
+    [ComImport()]
+    public interface IdentificationCodeParams : IIdentificationCodeParams
+    {
+    }
+
+    /// <summary>
     ///IImportDetermination object
     /// </summary>
     [Guid("9157A1A8-75A3-4B45-9B5C-D11D183DC9D8")]
@@ -140,6 +278,15 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]
                                     string bstrXML);
 
+    }
+
+    /// <summary>
+    ///ImportDetermination object
+    /// </summary>
+    [Guid("9157A1A8-75A3-4B45-9B5C-D11D183DC9D8")]
+    [ComImport()]
+    public interface ImportDetermination : IImportDetermination
+    {
     }
 
     /// <summary>
@@ -193,6 +340,15 @@ namespace SAPbobsCOM
     }
 
     /// <summary>
+    ///ImportDeterminationParams object
+    /// </summary>
+    [Guid("54003E45-345F-4922-9654-39D025DD1654")]
+    [ComImport()]
+    public interface ImportDeterminationParams : IImportDeterminationParams
+    {
+    }
+
+    /// <summary>
     ///IImportDeterminationService object
     /// </summary>
     [Guid("D5016B22-487B-40FC-93F7-FE757CBD8C67")]
@@ -240,6 +396,18 @@ namespace SAPbobsCOM
     }
 
     /// <summary>
+    ///ImportDeterminationServiceDataInterfaces enumeration
+    /// </summary>
+    [Guid("8DFBA8EC-8F3D-4FF1-BC87-D54EACBB69CF")]
+    public enum ImportDeterminationServiceDataInterfaces
+    {
+        idsImportDeterminationsCollection = 0,
+        idsImportDetermination = 1,
+        idsImportDeterminationParams = 2,
+        idsImportDeterminationsParams = 3
+    }
+
+    /// <summary>
     ///IImportDeterminationsCollection object.
     /// </summary>
     [Guid("1C137667-7FF2-461E-BDDF-7C74448B9AC3")]
@@ -275,6 +443,15 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    /// <summary>
+    ///ImportDeterminationsCollection object
+    /// </summary>
+    [Guid("1C137667-7FF2-461E-BDDF-7C74448B9AC3")]
+    [ComImport()]
+    public interface ImportDeterminationsCollection : IImportDeterminationsCollection
+    {
     }
 
     /// <summary>
@@ -325,6 +502,15 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]
                                     string bstrXML);
 
+    }
+
+    /// <summary>
+    ///ImportDeterminationsParams object
+    /// </summary>
+    [Guid("9B607EF7-D9AB-4BE9-8490-1E729D37A580")]
+    [ComImport()]
+    public interface ImportDeterminationsParams : IImportDeterminationsParams
+    {
     }
 
     /// <summary>
@@ -475,6 +661,15 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]
                                     string bstrXML);
 
+    }
+
+    /// <summary>
+    ///IndiaSacCodeParams object
+    /// </summary>
+    [Guid("F2EDFEF5-28CA-4F6E-878D-C7DE27FF6A22")]
+    [ComImport()]
+    public interface IndiaSacCodeParams : IIndiaSacCodeParams
+    {
     }
 
     /// <summary>
