@@ -8,7 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 
