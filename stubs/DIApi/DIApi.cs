@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 
@@ -65,6 +66,19 @@ namespace SAPbobsCOM
 			return new COMException(message);
 		}
 
+		// Reads XML, or the file that holds it: what can't be read is refused, as the DI API refuses it.
+		private static T Read<T>(Func<T> read)
+		{
+			try
+			{
+				return read();
+			}
+			catch (Exception e) when (e is IOException || e is XmlException)
+			{
+				throw Refuse(e.Message);
+			}
+		}
+
 		protected override object Invoke(MethodInfo method, object[] args)
 		{
 			if (stored != null)
@@ -80,7 +94,7 @@ namespace SAPbobsCOM
 					Load((string)args[0]);
 					return null;
 				case "FromXMLFile":
-					Load(File.ReadAllText((string)args[0]));
+					Load(Read(() => File.ReadAllText((string)args[0])));
 					return null;
 				case "GetXMLSchema":
 					return Schema();
@@ -101,7 +115,7 @@ namespace SAPbobsCOM
 
 		private void Load(string text)
 		{
-			XElement loaded = XElement.Parse(text);
+			XElement loaded = Read(() => XElement.Parse(text));
 			if (loaded.Name != xml.Name)
 				throw Refuse("FromXML refused: " + loaded.Name + " is not " + xml.Name);
 			xml.ReplaceAll(loaded.Attributes(), loaded.Nodes());
@@ -142,7 +156,7 @@ namespace SAPbobsCOM
 
 		private XElement Matching(XElement parameters, string what)
 		{
-			XElement found = stored.FirstOrDefault(s => Matches(parameters, s));
+			XElement found = stored.FirstOrDefault(s => parameters.HasElements && Matches(parameters, s));
 			if (found == null)
 				throw Refuse(what + " refused: nothing matches " + parameters.ToString(SaveOptions.DisableFormatting));
 			return found;
@@ -164,7 +178,7 @@ namespace SAPbobsCOM
 			}
 			if (name == "GetDataInterfaceFromXMLString" || name == "GetDataInterfaceFromXMLFile")
 			{
-				XElement loaded = XElement.Parse(name.EndsWith("File") ? File.ReadAllText((string)args[0]) : (string)args[0]);
+				XElement loaded = Read(() => XElement.Parse(name.EndsWith("File") ? File.ReadAllText((string)args[0]) : (string)args[0]));
 				return Create(loaded.Name.LocalName, loaded);
 			}
 			if (name.StartsWith("Add"))

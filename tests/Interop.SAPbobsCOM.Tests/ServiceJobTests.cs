@@ -25,6 +25,8 @@ namespace Interop.SAPbobsCOM.Tests
 			read.FromXMLString("<WebClientVariant><Guid>V1</Guid><Name>Orders to ship</Name></WebClientVariant>");
 			service.Update(read);
 			Assert.Equal("Orders to ship", Field(service.Get(firstKey).ToXMLString(), "Name"));
+			Assert.Throws<COMException>(() => service.Delete((WebClientVariantParams)service.GetDataInterface(WebClientVariantServiceDataInterfaces.wcvsWebClientVariantParams)));
+			Assert.Throws<COMException>(() => service.GetDataInterfaceFromXMLFile("no such variant.xml"));
 			Assert.Equal(new[] { "V1", "V2" }, service.GetList().Cast<WebClientVariantParams>().Select(p => Field(p.ToXMLString(), "Guid")));
 
 			service.Delete(firstKey);
