@@ -59,7 +59,7 @@ namespace Interop.SAPbobsCOM.Tests
 			foreach (Type dual in duals)
 			{
 				Assert.True(dual.IsImport, dual.Name + " is not a COM import");
-				Assert.Equal((TypeLibTypeFlags)4160, dual.GetCustomAttribute<TypeLibTypeAttribute>().Value);
+				Assert.Equal(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable, dual.GetCustomAttribute<TypeLibTypeAttribute>().Value);
 				Dictionary<string, int> dispIds = dual.GetMethods().ToDictionary(m => m.Name, m => m.GetCustomAttribute<DispIdAttribute>().Value);
 				if (dispIds.ContainsKey("GetDataInterface"))
 					continue;

@@ -11,6 +11,7 @@ namespace SAPbobsCOM
 	using MethodImplAttribute = System.Runtime.CompilerServices.MethodImplAttribute;
 	using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
 	using TypeLibFuncAttribute = System.Runtime.InteropServices.TypeLibFuncAttribute;
+	using TypeLibFuncFlags = System.Runtime.InteropServices.TypeLibFuncFlags;
 	using TypeLibTypeAttribute = System.Runtime.InteropServices.TypeLibTypeAttribute;
 	using TypeLibTypeFlags = System.Runtime.InteropServices.TypeLibTypeFlags;
 	using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;
@@ -20,7 +21,7 @@ namespace SAPbobsCOM
 	public interface IWebClientNotificationParamsCollection : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 1), DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 

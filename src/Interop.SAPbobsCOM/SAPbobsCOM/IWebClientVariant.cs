@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace SAPbobsCOM
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("95E717F5-BD6A-4355-8BC2-495E15A2675E")]
 	[ComImport]
 	public interface IWebClientVariant

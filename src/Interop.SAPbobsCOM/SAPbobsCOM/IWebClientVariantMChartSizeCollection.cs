@@ -7,12 +7,12 @@ using System.Runtime.InteropServices;
 namespace SAPbobsCOM
 {
 	[DefaultMember("Item")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("62E66F0E-159E-4AED-902A-B1F6695088BF")]
 	[ComImport]
 	public interface IWebClientVariantMChartSizeCollection : IEnumerable
 	{
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

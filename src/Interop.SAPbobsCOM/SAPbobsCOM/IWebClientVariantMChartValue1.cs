@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace SAPbobsCOM
 {
 	[Guid("4548EAE8-4559-478A-8137-F5609D637A1A")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWebClientVariantMChartValue1
 	{

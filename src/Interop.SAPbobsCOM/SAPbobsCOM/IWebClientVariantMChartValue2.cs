@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace SAPbobsCOM
 {
 	[Guid("5E590BBB-6AE6-418E-8BE7-3C0DF94EA336")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWebClientVariantMChartValue2
 	{

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace SAPbobsCOM
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("CED24A85-0172-43FE-9C86-5EF341FBA08C")]
 	[ComImport]
 	public interface IWebClientVariantParams

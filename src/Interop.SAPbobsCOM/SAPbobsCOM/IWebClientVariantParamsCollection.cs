@@ -7,14 +7,14 @@ using System.Runtime.InteropServices;
 namespace SAPbobsCOM
 {
 	[Guid("9AE9303C-6CF9-4114-96EB-BB93BE9701D8")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	[ComImport]
 	public interface IWebClientVariantParamsCollection : IEnumerable
 	{
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace SAPbobsCOM
 {
 	[Guid("001DFCD7-464A-4560-8048-CD8768E3C6A7")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWebClientVariantSelectedColumn
 	{

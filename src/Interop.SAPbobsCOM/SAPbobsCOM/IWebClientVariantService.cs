@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace SAPbobsCOM
 {
 	[Guid("658F2031-9CC8-4971-A2D7-74FE6B551572")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWebClientVariantService
 	{

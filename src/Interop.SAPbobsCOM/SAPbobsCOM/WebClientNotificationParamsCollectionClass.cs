@@ -18,6 +18,7 @@ namespace SAPbobsCOM
 	using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
 	using SuppressUnmanagedCodeSecurity = System.Security.SuppressUnmanagedCodeSecurityAttribute;
 	using TypeLibFuncAttribute = System.Runtime.InteropServices.TypeLibFuncAttribute;
+	using TypeLibFuncFlags = System.Runtime.InteropServices.TypeLibFuncFlags;
 	using TypeLibTypeAttribute = System.Runtime.InteropServices.TypeLibTypeAttribute;
 	using TypeLibTypeFlags = System.Runtime.InteropServices.TypeLibTypeFlags;
 	using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;
@@ -28,7 +29,7 @@ namespace SAPbobsCOM
 	{
 		// Methods
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 1), DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 
